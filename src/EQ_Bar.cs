@@ -29,7 +29,7 @@ namespace PC_Control
         public event Changed EQChanged;
         private void EQ_sc_ValueChanged(object sender, EventArgs e)
         {
-            tb_db.Text = string.Format("{0:D}dB", (EQ_sc.Value - 12));
+            tb_db.Text = string.Format("{0:D}dB", EQ_sc.Value - 12);
             //在滚动条值发生改变的同时触发该事件
             if (EQChanged != null)
                 EQChanged(EQ_sc.Value);
